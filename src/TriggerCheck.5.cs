@@ -309,4 +309,16 @@ public partial class TriggerCheck : MonoBehaviour
         // flag stays unchanged.
         isSaveData01Active = true;
     }
+
+    public void SavePlayerData02()
+    {
+        SaveSystem.SavePlayerData02(this);
+        isSaveData02Active = true;
+    }
+
+    public void SavePlayerDataAuto()
+    {
+        SaveSystem.SavePlayerDataAuto(this);
+        isSaveDataAutoActive = true;
+    }
 }

@@ -4,6 +4,38 @@ using Random = UnityEngine.Random;
 public partial class Turret : MonoBehaviour
 {
     public int maxHealth = 100;
+    private TriggerCheck triggerCheck;
+    private LevelingSystem levelingSystem;
+    private GameManager gamemanager;
+    private Transform player;
+    public int currentHealth;
+    public int maxHealthMultiplier;
+    public int experienceMultiplier;
+    public int pointsMultiplier;
+    public float cooldownSpeed;
+    public float fireRate;
+    public float accuracy;
+    public float recoilCooldown;
+    public float maxSpreadAngle;
+    public float timeTillMaxSpread;
+    public float radius;
+    [Range(0, 360)]
+    public float angle;
+    public float attackRange;
+    public float sightRange;
+    public bool isDead;
+    public bool canSeePlayer;
+    public bool playerInSightRange;
+    public bool playerInAttackRange;
+    public LayerMask whatIsPlayer;
+    public LayerMask obstructionMask;
+    public ParticleSystem explosion;
+    public AudioSource boom;
+    public AudioSource gunshot;
+    public AudioClip explosionSound;
+    public AudioClip singleShot;
+    public GameObject bullet;
+    public GameObject shootPoint;
 
     private void ChasePlayer()
     {
