@@ -20,8 +20,10 @@ namespace UnityEngine
 
     public class AudioSource : Behaviour
     {
+        float volume_ = 1f;
         public AudioClip clip;
-        public float volume = 1f;
+        /// <summary>Kept within 0..1.</summary>
+        public float volume { get => volume_; set => volume_ = Mathf.Clamp(value, 0f, 1f); }
         public bool loop;
         public bool isPlaying;
         public readonly List<AudioClip> oneShots = new List<AudioClip>();
