@@ -21,14 +21,18 @@ public static partial class Scenes
     public static void Build(int index)
     {
         if (GameObject.Find("FPSController") == null) BuildPlayer();
-        if (Prefabs.Count == 0) BuildPrefabs();
+        if (Prefabs.Count == 0)
+        {
+            BuildPrefabs();
+            BuildWorldPrefabs();
+        }
         BuildUi();
         BuildHazards(index);
         BuildLevel(index);
         BuildWorld(index);
     }
 
-    static partial void BuildPrefabs();
+    static partial void BuildWorldPrefabs();
     static partial void BuildHazards(int index);
     static partial void BuildLevel(int index);
     static partial void BuildWorld(int index);
