@@ -16,6 +16,7 @@ public class GameHost
 {
     readonly TextWriter output;
     readonly Dictionary<TextMeshProUGUI, string> shown = new Dictionary<TextMeshProUGUI, string>();
+    bool sceneLoaded;
 
     public GameHost(TextWriter output)
     {
@@ -23,7 +24,12 @@ public class GameHost
         World.Reset();
         TriggerCheck.Instance = null;
         Scenes.Prefabs.Clear();
-        World.SceneBuilder = Scenes.Build;
+        World.SceneBuilder = index =>
+        {
+            Scenes.Build(index);
+            sceneLoaded = true;
+            output.WriteLine($"(scene {index} loaded)");
+        };
         Scenes.Build(0);
     }
 
@@ -78,6 +84,12 @@ public class GameHost
                 KeyCode[] pressed = Keys(line.Trim());
                 Frame(pressed, pressed.Where(k => k == KeyCode.LeftShift || k == KeyCode.LeftControl));
                 break;
+        }
+        // A scene that was loaded is shown after its first frame, when its scripts have started.
+        while (sceneLoaded)
+        {
+            sceneLoaded = false;
+            Wait(1);
         }
         PrintChangedTexts();
         return true;
