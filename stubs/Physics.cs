@@ -118,6 +118,13 @@ namespace UnityEngine
                     if (!a.isTrigger && !b.isTrigger && a.GetComponent<Rigidbody>() == null && b.GetComponent<Rigidbody>() == null) continue;
                     now.Add((a, b));
                 }
+            // Exits go first: a body leaves one zone before it enters the next.
+            foreach (var (a, b) in contacts.Where(p => !now.Contains(p)).ToList())
+            {
+                if (!a.Live || !b.Live || (!a.isTrigger && !b.isTrigger)) continue;
+                World.SendToObject(a.gameObject, "OnTriggerExit", b);
+                World.SendToObject(b.gameObject, "OnTriggerExit", a);
+            }
             foreach (var (a, b) in now)
             {
                 bool trigger = a.isTrigger || b.isTrigger;
@@ -132,12 +139,6 @@ namespace UnityEngine
                 string message = entered ? "OnTriggerEnter" : "OnTriggerStay";
                 World.SendToObject(a.gameObject, message, b);
                 World.SendToObject(b.gameObject, message, a);
-            }
-            foreach (var (a, b) in contacts.Where(p => !now.Contains(p)).ToList())
-            {
-                if (!a.Live || !b.Live || (!a.isTrigger && !b.isTrigger)) continue;
-                World.SendToObject(a.gameObject, "OnTriggerExit", b);
-                World.SendToObject(b.gameObject, "OnTriggerExit", a);
             }
             contacts.Clear();
             contacts.UnionWith(now);
