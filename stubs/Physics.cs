@@ -96,17 +96,34 @@ namespace UnityEngine
             World.SceneObjects().SelectMany(g => g.components.OfType<Collider>())
                 .Where(c => c.Live && (layerMask & (1 << c.gameObject.layer)) != 0).ToList();
 
+        /// <summary>The moves of this step's rigidbodies: a moved box spans from where it was to
+        /// where it is, so a fast shot cannot pass through a box between two steps.</summary>
+        static readonly Dictionary<GameObject, Vector3> moved = new Dictionary<GameObject, Vector3>();
+
         static bool Overlap(Collider a, Collider b)
         {
             Vector3 amin = a.Min, amax = a.Max, bmin = b.Min, bmax = b.Max;
+            Sweep(a, ref amin, ref amax);
+            Sweep(b, ref bmin, ref bmax);
             return amin.x <= bmax.x && amax.x >= bmin.x && amin.y <= bmax.y && amax.y >= bmin.y && amin.z <= bmax.z && amax.z >= bmin.z;
+        }
+
+        static void Sweep(Collider c, ref Vector3 min, ref Vector3 max)
+        {
+            if (!moved.TryGetValue(c.gameObject, out Vector3 d)) return;
+            min = new Vector3(Math.Min(min.x, min.x - d.x), Math.Min(min.y, min.y - d.y), Math.Min(min.z, min.z - d.z));
+            max = new Vector3(Math.Max(max.x, max.x - d.x), Math.Max(max.y, max.y - d.y), Math.Max(max.z, max.z - d.z));
         }
 
         /// <summary>One physics step: rigidbodies move, then trigger and collision messages go out.</summary>
         internal static void Step()
         {
+            moved.Clear();
             foreach (Rigidbody rb in World.SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody>()).ToList())
+            {
                 rb.transform.position += rb.velocity * Time.deltaTime;
+                moved[rb.gameObject] = rb.velocity * Time.deltaTime;
+            }
 
             List<Collider> all = Colliders(~0);
             var now = new HashSet<(Collider, Collider)>();
