@@ -1,0 +1,100 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>The player's jobs played through the host: auto-save and reload, game over, damage and
+/// pickups, cheat keys, experience, the map camera and shooting.</summary>
+public class PlayerTests : HostTest
+{
+    const string CannonTurret = "Level01Area01CannonTurret01";
+
+    [Fact]
+    public void AutoSaveIsReloadedAfterGameOver()
+    {
+        StartGame();
+        Play("walk LevelCheck1.12", "walk MovingSpikes", "walk AutoSave", "walk Potion(Clone)", "walk SpikesPit");
+        Assert.True(Active("GameOverScreen"));
+        Play("1", "wait 1");
+        Assert.False(Active("GameOverScreen"));
+        Assert.Equal((90, 0, true), (Player.currentHealth, Player.potionCheck, Player.isActive));
+        Assert.Equal(GameObject.Find("AutoSave").transform.position, Player.transform.position);
+    }
+
+    [Fact]
+    public void HealthAtZeroEndsPlayOnlyPastTheFirstCheckpoint()
+    {
+        StartGame();
+        Play("walk DeathBounds");
+        Assert.Equal(0, Player.currentHealth);
+        Assert.False(Active("GameOverScreen"));
+        Play("walk LevelCheck1.12", "p");
+        Assert.Equal("Game Over", TextOf("GameOverText"));
+        Assert.False(Player.isActive || Player.isPaused);
+    }
+
+    [Fact]
+    public void HitsTakeTheShieldFirstThenHealthAndPickupsRestoreThem()
+    {
+        StartGame();
+        Play("walk MovingSpikes");
+        Assert.Equal(90, Player.currentHealth);
+        Play("walk MachineGunTurretSpot", "wait 30");
+        Assert.InRange(Player.currentHealth, 80, 89);
+        Play("walk Health(Clone)");
+        Assert.Equal(100, Player.currentHealth);
+        Play("walk MovingSpikes", "walk Potion(Clone)", "leftcontrol");
+        Assert.Equal((100, 0), (Player.currentHealth, Player.potionCheck));
+        Play("walk Shield(Clone)", "walk MovingSpikes");
+        Assert.Equal((100, 95), (Player.currentHealth, Player.currentShield));
+        Play("walk CannonTurretSpot", "wait 20");
+        Assert.InRange(Player.currentShield, 95 - 14, 95 - 10);
+        Assert.Equal(100, Player.currentHealth);
+    }
+
+    [Fact]
+    public void CheatKeysRefillRaiseDifficultyAndSpendNoPointsThePlayerLacks()
+    {
+        StartGame();
+        Play("walk MovingSpikes", "shift+x", "shift+z");
+        Assert.Equal((90, 0, 0), (Player.currentHealth, Player.currentShield, Player.points));
+        Play("l", "m");
+        Assert.Equal((100, 100), (Player.currentHealth, Player.currentShield));
+        Assert.Equal("Difficulty: 2", TextOf("DifficultyText"));
+    }
+
+    [Fact]
+    public void KillingTheTurretPaysExperienceAndPointsAndLevelsUp()
+    {
+        StartGame();
+        Play("walk LevelCheck1.12", "m", "m", "m", "l", "walk CannonTurretSpot", "aim " + CannonTurret, "hold mouse0 120", "wait 60");
+        LevelingSystem leveling = Get<LevelingSystem>("FPSController");
+        Assert.False(Active(CannonTurret));
+        Assert.Equal((22 * 4 - 83, 7 * 4), (leveling.currentExperience, Player.points));
+        Assert.Equal((2, 1, 174), (leveling.level, leveling.currentLevelPoints, leveling.requiredExperience));
+        Assert.Equal("Level: 2", TextOf("LevelText"));
+    }
+
+    [Fact]
+    public void MapCameraOpensZoomsAndCloses()
+    {
+        StartGame();
+        Play("9", "hold 1 10", "hold 2 4");
+        Assert.True(Active("MapText") && Active("PlayerArrow"));
+        Assert.False(Get<Camera>("FirstPersonCharacter").enabled);
+        Assert.Equal(66, Get<Camera>("Map").fieldOfView);
+        Play("9");
+        Assert.False(Active("MapText") || Active("PlayerArrow") || Get<Camera>("Map").enabled);
+        Assert.True(Get<Camera>("FirstPersonCharacter").enabled);
+    }
+
+    [Fact]
+    public void HoldingMouse0AtTheTurretFiresABulletThatHurtsIt()
+    {
+        StartGame();
+        Play("walk CannonTurretSpot", "aim " + CannonTurret, "hold mouse0 2");
+        Assert.True(Active("Bullet(Clone)"));
+        Play("hold mouse0 20");
+        Assert.False(Active("Bullet(Clone)"));
+        Turret turret = Get<Turret>(CannonTurret);
+        Assert.Equal(turret.maxHealth - 10, turret.currentHealth);
+    }
+}
