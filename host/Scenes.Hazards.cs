@@ -2,14 +2,13 @@ using UnityEngine;
 
 public static partial class Scenes
 {
-    /// <summary>The gun's bullet, and what the player's own jobs need in scene 0: the first
+    /// <summary>What the player's own jobs need in scene 0: the first
     /// checkpoint, the auto-save and enemy-clearing zones, the hazards, one pickup of each kind, and
     /// two turrets to shoot at and be shot by, each with an empty spot in front of it to walk to.
     /// The row of zones stands more than 1000 units from either turret, so only a walk to a
     /// turret's spot draws its fire.</summary>
     static partial void BuildHazards(int index)
     {
-        GameObject.Find("FirstPersonCharacter").GetComponent<Gun>().bullet = Prefabs["Bullet"];
         if (index != 0) return;
         float x = 1000;
         foreach (string name in new[] { "LevelCheck1.12", "AutoSave", "KillEnemies", "MovingSpikes", "DeathBounds", "SpikesPit" })

@@ -20,12 +20,12 @@ public static partial class Scenes
 
     public static void Build(int index)
     {
-        if (GameObject.Find("FPSController") == null) BuildPlayer();
         if (Prefabs.Count == 0)
         {
             BuildPrefabs();
             BuildWorldPrefabs();
         }
+        if (GameObject.Find("FPSController") == null) BuildPlayer();
         BuildUi();
         BuildHazards(index);
         BuildLevel(index);
@@ -102,6 +102,7 @@ public static partial class Scenes
         camera.AddComponent<Camera>();
         Gun gun = camera.AddComponent<Gun>();
         gun.fireRate = 12;
+        gun.bullet = Prefabs["Bullet"];
         gun.maxSpreadAngle = 10;
         gun.timeTillMaxSpread = 2;
         gun.gunshot = camera.AddComponent<AudioSource>();
