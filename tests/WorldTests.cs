@@ -15,12 +15,12 @@ public class WorldTests : HostTest
         StartGame();
         Play("wait 30");
         Assert.Empty(Enemies);
-        Play("walk LevelCheck1.13", "wait 30");
+        Play("walk LevelCheck1.13", "walk Level01Spawner01Spot", "wait 30");
         Assert.Equal(10, Enemies.Length);
         Play("walk KillEnemies");
         Assert.Empty(Enemies);
         Assert.Equal(0, Player.level01Spawner01KillCount);
-        Play("walk LevelCheck1.13", "wait 30", "l", "wait 30", "l", "wait 30");
+        Play("walk LevelCheck1.13", "walk Level01Spawner01Spot", "wait 30", "l", "wait 30", "l", "wait 30");
         Assert.Equal(20, Player.level01Spawner01KillCount);
         Assert.Equal(10, Enemies.Length);
         Play("l", "wait 30");
@@ -32,7 +32,7 @@ public class WorldTests : HostTest
     public void EnemiesHaveTheirTypeStatsChaseGrowDieWithRewardsOnceAndGoOutOfSight()
     {
         StartGame();
-        Play("walk LevelCheck1.14", "wait 30", "walk Level01Spawner02Spot");
+        Play("walk LevelCheck1.14", "walk Level01Spawner02Spot", "wait 30");
         // (type's multiplier + portion 4) x area 1 x level 1 x difficulty 1
         var health = new Dictionary<string, int> { ["GrowingEnemyCapsule(Clone)"] = 19, ["GrowingEnemyCylinder(Clone)"] = 24, ["ShrinkingEnemySphere(Clone)"] = 44, ["TransparentEnemySphere(Clone)"] = 34 };
         var points = new Dictionary<string, int> { ["GrowingEnemyCapsule(Clone)"] = 16, ["GrowingEnemyCylinder(Clone)"] = 21, ["ShrinkingEnemySphere(Clone)"] = 24, ["TransparentEnemySphere(Clone)"] = 26 };
@@ -122,11 +122,6 @@ public class WorldTests : HostTest
         Play("wait 7150");
         Assert.True(Active("Potion(Clone)"));
         Play("wait 60");
-        Assert.False(Active("Potion(Clone)"));
-        Play("wait 10740");
-        Assert.True(Active("Shield(Clone)"));
-        Play("wait 60");
-        Assert.False(Active("Shield(Clone)"));
-        Assert.True(Active("Health(Clone)"));
+        Assert.Equal((false, true, true), (Active("Potion(Clone)"), Active("Shield(Clone)"), Active("Health(Clone)")));
     }
 }
