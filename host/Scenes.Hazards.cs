@@ -2,16 +2,16 @@ using UnityEngine;
 
 public static partial class Scenes
 {
-    /// <summary>What the player's own jobs need in scene 0: the first
-    /// checkpoint, the auto-save and enemy-clearing zones, the hazards, one pickup of each kind, and
-    /// two turrets to shoot at and be shot by, each with an empty spot in front of it to walk to.
+    /// <summary>What the player's own jobs need in scene 0: the auto-save and enemy-clearing
+    /// zones, the hazards, one pickup of each kind, and two turrets to shoot at and be shot by,
+    /// each with an empty spot in front of it to walk to.
     /// The row of zones stands more than 1000 units from either turret, so only a walk to a
     /// turret's spot draws its fire.</summary>
     static partial void BuildHazards(int index)
     {
         if (index != 0) return;
         float x = 1000;
-        foreach (string name in new[] { "LevelCheck1.12", "AutoSave", "KillEnemies", "MovingSpikes", "DeathBounds", "SpikesPit" })
+        foreach (string name in new[] { "AutoSave", "KillEnemies", "MovingSpikes", "DeathBounds", "SpikesPit" })
             Box(Obj(name, null, x += 40, 100, 0), true, 4);
         GameObject spikes = GameObject.Find("MovingSpikes");
         spikes.AddComponent<AudioSource>().loop = true;

@@ -25,19 +25,15 @@ public static partial class Scenes
         }
     }
 
-    /// <summary>What the world's jobs need in scene 0: two spawners with their checkpoints, a spot
-    /// 20 units in front of each to shoot from and an enemy-clearing zone; a checkpoint of area 2
-    /// with no spawner; an enemy gun firing at a wall; the moving platform and spikes; a platform on
-    /// its waypoints; one pickup of each kind; and two turrets, 2000 units apart and more than 1000
+    /// <summary>What the world's jobs need in scene 0: two spawners, with a spot 20 units in front
+    /// of each to shoot from (their checkpoints are the level's); an enemy gun firing at a wall; the
+    /// moving platform and spikes; a platform on its waypoints; and two turrets, 2000 units apart and more than 1000
     /// from every other place the player is walked to, each with its firing spot.</summary>
     static partial void BuildWorld(int index)
     {
-        GameObject.Find("FirstPersonCharacter").GetComponent<Gun>().bullet = Prefabs["Bullet"];
         if (index != 0) return;
-        BuildSpawner("Level01Spawner01", "LevelCheck1.13", 6000, "SteelCube", "EnemySphere", "GrowingEnemyCapsule", "ShrinkingEnemySphere");
-        BuildSpawner("Level01Spawner02", "LevelCheck1.14", 6600, "GrowingEnemyCapsule", "GrowingEnemyCylinder", "ShrinkingEnemySphere", "TransparentEnemySphere");
-        Box(Obj("KillEnemies", null, 6000, 100, -100), true, 4);
-        Box(Obj("LevelCheck1.27", null, 7200, 100, 0), true, 4);
+        BuildSpawner("Level01Spawner01", 6000, "SteelCube", "EnemySphere", "GrowingEnemyCapsule", "ShrinkingEnemySphere");
+        BuildSpawner("Level01Spawner02", 6600, "GrowingEnemyCapsule", "GrowingEnemyCylinder", "ShrinkingEnemySphere", "TransparentEnemySphere");
 
         GameObject gunObject = Obj("EnemyGun", null, 8000, 100, 0);
         EnemyGun gun = gunObject.AddComponent<EnemyGun>();
@@ -65,23 +61,18 @@ public static partial class Scenes
         FollowWayPoints follower = Obj("WayPointPlatform", null, 9000, 100, 0).AddComponent<FollowWayPoints>();
         typeof(FollowWayPoints).GetField("waypoints", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(follower, route);
 
-        float x = 9500;
-        foreach (string name in new[] { "Potion", "Health", "Shield" })
-            Object.Instantiate(Prefabs[name], new Vector3(x += 40, 100, 0), Quaternion.identity);
-
         BuildWorldTurret("Level01Area01CannonTurret02", "CannonBall", 90, 15000);
         BuildWorldTurret("Level01Area03MachineGunTurret04", "EnemyBullet", 10, 17000);
     }
 
-    /// <summary>A spawner with its four enemy types and a small spawn box, its checkpoint 60 units
-    /// behind and a spot 20 units in front of it ("NAMESpot"), within the enemies' sight.</summary>
-    static void BuildSpawner(string name, string checkpoint, float x, params string[] enemies)
+    /// <summary>A spawner with its four enemy types and a small spawn box, and a spot 20 units in
+    /// front of it ("NAMESpot"), within the enemies' sight.</summary>
+    static void BuildSpawner(string name, float x, params string[] enemies)
     {
         Spawner spawner = Obj(name, null, x, 100, 0).AddComponent<Spawner>();
         spawner.NPCs = System.Array.ConvertAll(enemies, e => Prefabs[e]);
         spawner.spawnValues = new Vector3(0.5f, 0, 0.5f);
         Obj(name + "Spot", null, x, 100, -20);
-        Box(Obj(checkpoint, null, x, 100, -60), true, 4);
     }
 
     /// <summary>A turret facing +z with its firing spot ("NAMESpot") 10 units in front of it and a
