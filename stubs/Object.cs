@@ -66,7 +66,6 @@ namespace UnityEngine
         public override string name { get => gameObject.name; set => gameObject.name = value; }
 
         public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
     }
 
     public class Behaviour : Component
@@ -106,9 +105,6 @@ namespace UnityEngine
             World.objects.Add(this);
         }
 
-        public GameObject() : this("New Game Object") { }
-
-        public bool activeSelf => activeSelf_;
         public bool activeInHierarchy =>
             activeSelf_ && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -137,8 +133,6 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class => components.OfType<T>().FirstOrDefault();
         public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
         public IEnumerable<Component> Components => components;
-
-        public bool CompareTag(string t) => tag == t;
 
         /// <summary>The first active scene object with exactly this name, in creation order.</summary>
         public static GameObject Find(string name) =>

@@ -70,15 +70,11 @@ namespace UnityEngine
     {
         public Collider collider;
         public GameObject gameObject => collider.gameObject;
-        public Transform transform => collider.transform;
     }
 
     public struct RaycastHit
     {
         public Vector3 point;
-        public float distance;
-        public Collider collider;
-        public Transform transform => collider.transform;
     }
 
     public struct LayerMask
@@ -199,7 +195,7 @@ namespace UnityEngine
                 {
                     best = d;
                     found = true;
-                    hitInfo = new RaycastHit { point = origin + dir * d, distance = d, collider = c };
+                    hitInfo = new RaycastHit { point = origin + dir * d };
                 }
             }
             return found;
