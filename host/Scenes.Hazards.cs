@@ -19,21 +19,21 @@ public static partial class Scenes
         foreach (string name in new[] { "Potion", "Health", "Shield" })
             Object.Instantiate(Prefabs[name], new Vector3(x += 40, 100, 0), Quaternion.identity);
 
-        BuildTurret("Level01Area01CannonTurret01", "CannonBall", 90, 0);
-        BuildTurret("Level01Area03MachineGunTurret01", "EnemyBullet", 10, 3000);
+        BuildTurret("Level01Area01CannonTurret01", "CannonBall", 90, 2900, 0);
+        BuildTurret("Level01Area03MachineGunTurret01", "EnemyBullet", 10, 2900, 3000);
     }
 
     /// <summary>A turret facing +z, with its firing spot 10 units in front of it; the spot is a
     /// little higher, so the player's shots and the turret's cross without meeting.</summary>
-    static void BuildTurret(string name, string shot, float fireRate, float z)
+    static void BuildTurret(string name, string shot, float fireRate, float x, float z)
     {
-        GameObject go = Obj(name, null, 2900, 100.2f, z);
+        GameObject go = Obj(name, null, x, 100.2f, z);
         go.tag = "Turret";
         Box(go, false, 4);
         Turret turret = go.AddComponent<Turret>();
         turret.bullet = Prefabs[shot];
-        turret.shootPoint = Obj("ShootPoint", go.transform, 2900, 100.2f, z + 2.5f);
-        turret.explosion = Obj("Explosion", go.transform, 2900, 100.2f, z).AddComponent<ParticleSystem>();
+        turret.shootPoint = Obj("ShootPoint", go.transform, x, 100.2f, z + 2.5f);
+        turret.explosion = Obj("Explosion", go.transform, x, 100.2f, z).AddComponent<ParticleSystem>();
         turret.boom = go.AddComponent<AudioSource>();
         turret.gunshot = go.AddComponent<AudioSource>();
         turret.explosionSound = new AudioClip { name = "Explosion" };
@@ -43,6 +43,6 @@ public static partial class Scenes
         turret.fireRate = fireRate;
         turret.maxSpreadAngle = 5;
         turret.timeTillMaxSpread = 2;
-        Obj(name.Contains("Cannon") ? "CannonTurretSpot" : "MachineGunTurretSpot", null, 2900, 101, z + 10);
+        Obj(name + "Spot", null, x, 101, z + 10);
     }
 }

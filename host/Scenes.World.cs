@@ -61,8 +61,8 @@ public static partial class Scenes
         FollowWayPoints follower = Obj("WayPointPlatform", null, 9000, 100, 0).AddComponent<FollowWayPoints>();
         typeof(FollowWayPoints).GetField("waypoints", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(follower, route);
 
-        BuildWorldTurret("Level01Area01CannonTurret02", "CannonBall", 90, 15000);
-        BuildWorldTurret("Level01Area03MachineGunTurret04", "EnemyBullet", 10, 17000);
+        BuildTurret("Level01Area01CannonTurret02", "CannonBall", 90, 15000, 0);
+        BuildTurret("Level01Area03MachineGunTurret04", "EnemyBullet", 10, 17000, 0);
     }
 
     /// <summary>A spawner with its four enemy types and a small spawn box, and a spot 20 units in
@@ -73,28 +73,5 @@ public static partial class Scenes
         spawner.NPCs = System.Array.ConvertAll(enemies, e => Prefabs[e]);
         spawner.spawnValues = new Vector3(0.5f, 0, 0.5f);
         Obj(name + "Spot", null, x, 100, -20);
-    }
-
-    /// <summary>A turret facing +z with its firing spot ("NAMESpot") 10 units in front of it and a
-    /// little higher, so that its shots and the player's pass each other.</summary>
-    static void BuildWorldTurret(string name, string shot, float fireRate, float x)
-    {
-        GameObject go = Obj(name, null, x, 100.2f, 0);
-        go.tag = "Turret";
-        Box(go, false, 3);
-        Turret turret = go.AddComponent<Turret>();
-        turret.bullet = Prefabs[shot];
-        turret.shootPoint = Obj("ShootPoint", go.transform, x, 100.2f, 2.5f);
-        turret.explosion = Obj("Explosion", go.transform, x, 100.2f, 0).AddComponent<ParticleSystem>();
-        turret.boom = go.AddComponent<AudioSource>();
-        turret.gunshot = go.AddComponent<AudioSource>();
-        turret.explosionSound = new AudioClip { name = "Explosion" };
-        turret.singleShot = new AudioClip { name = "SingleShot" };
-        turret.whatIsPlayer = 1 << PlayerLayer;
-        turret.obstructionMask = 1 << WallLayer;
-        turret.fireRate = fireRate;
-        turret.maxSpreadAngle = 5;
-        turret.timeTillMaxSpread = 2;
-        Obj(name + "Spot", null, x, 101, 10);
     }
 }

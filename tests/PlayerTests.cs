@@ -37,7 +37,7 @@ public class PlayerTests : HostTest
         StartGame();
         Play("walk MovingSpikes");
         Assert.Equal(90, Player.currentHealth);
-        Play("walk MachineGunTurretSpot", "wait 30");
+        Play("walk Level01Area03MachineGunTurret01Spot", "wait 30");
         Assert.InRange(Player.currentHealth, 80, 89);
         Play("walk Health(Clone)");
         Assert.Equal(100, Player.currentHealth);
@@ -45,7 +45,7 @@ public class PlayerTests : HostTest
         Assert.Equal((100, 0), (Player.currentHealth, Player.potionCheck));
         Play("walk Shield(Clone)", "walk MovingSpikes");
         Assert.Equal((100, 95), (Player.currentHealth, Player.currentShield));
-        Play("walk CannonTurretSpot", "wait 20");
+        Play("walk Level01Area01CannonTurret01Spot", "wait 20");
         Assert.InRange(Player.currentShield, 95 - 14, 95 - 10);
         Assert.Equal(100, Player.currentHealth);
     }
@@ -65,7 +65,7 @@ public class PlayerTests : HostTest
     public void KillingTheTurretPaysExperienceAndPointsAndLevelsUp()
     {
         StartGame();
-        Play("walk LevelCheck1.12", "m", "m", "m", "l", "walk CannonTurretSpot", "aim " + CannonTurret, "hold mouse0 120", "wait 60");
+        Play("walk LevelCheck1.12", "m", "m", "m", "l", "walk Level01Area01CannonTurret01Spot", "aim " + CannonTurret, "hold mouse0 120", "wait 60");
         LevelingSystem leveling = Get<LevelingSystem>("FPSController");
         Assert.False(Active(CannonTurret));
         Assert.Equal((22 * 4 - 83, 7 * 4), (leveling.currentExperience, Player.points));
@@ -90,7 +90,7 @@ public class PlayerTests : HostTest
     public void HoldingMouse0AtTheTurretFiresABulletThatHurtsIt()
     {
         StartGame();
-        Play("walk CannonTurretSpot", "aim " + CannonTurret, "hold mouse0 2");
+        Play("walk Level01Area01CannonTurret01Spot", "aim " + CannonTurret, "hold mouse0 2");
         Assert.True(Active("Bullet(Clone)"));
         Play("hold mouse0 20");
         Assert.False(Active("Bullet(Clone)"));
