@@ -622,12 +622,12 @@ public class GameManager : MonoBehaviour
         ReplayLevel01();
      }
 
-     if(Input.GetKeyDown(KeyCode.Alpha2) && Input.GetKey(KeyCode.LeftShift) && isGameActive == false && isPaused == true && isreplayLevelsScreenActive == true && triggerCheck.maxLevelCheck >= 2.11)
+     if(Input.GetKeyDown(KeyCode.Alpha2) && Input.GetKey(KeyCode.LeftShift) && isGameActive == false && isPaused == true && isreplayLevelsScreenActive == true && triggerCheck.maxLevelCheck >= 2.11f)
      {
         ReplayLevel02();
      }
      
-     if(Input.GetKeyDown(KeyCode.Alpha3) && Input.GetKey(KeyCode.LeftShift) && isGameActive == false && isPaused == true && isreplayLevelsScreenActive == true && triggerCheck.maxLevelCheck >= 3.11)
+     if(Input.GetKeyDown(KeyCode.Alpha3) && Input.GetKey(KeyCode.LeftShift) && isGameActive == false && isPaused == true && isreplayLevelsScreenActive == true && triggerCheck.maxLevelCheck >= 3.11f)
      {
         ReplayLevel03();
      }

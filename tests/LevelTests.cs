@@ -169,10 +169,13 @@ public class LevelTests : HostTest
         Assert.Equal((1.11f, true), (Player.levelCheck, Player.isActive));
         Assert.True(Active("ObjectsArea01"));
 
-        Play("walk Level01Teleporter_Level02", "walk Level02Teleporter_Level03", "p", "4", "shift+2");
+        Play("walk Level01Teleporter_Level02");
+        output.GetStringBuilder().Clear();
+        Play("p", "4", "shift+2");
+        Assert.True(Loaded(1));
         Assert.Equal(2.11f, Player.levelCheck);
         Assert.True(Active("Level02Manager"));
-        Play("p", "4", "click Level03");
+        Play("walk Level02Teleporter_Level03", "p", "4", "click Level03");
         Assert.Equal(3.11f, Player.levelCheck);
         Assert.True(Active("Level03Manager"));
     }
