@@ -373,6 +373,7 @@ public class GameManager : MonoBehaviour
       mainMenu.SetActive(false);
       isMainMenuActive = false;
       triggerCheck.isActive = true;
+      triggerCheck.isPaused = false;
       characterController.enabled = true;
       triggerCheck.levelCheck = 1.11f;
       gameAudio.clip = gameMusic;

@@ -202,6 +202,10 @@ public class MenuTests : HostTest
         Assert.True(Active("MainMenu"));
         Assert.Equal(0.1f, Player.levelCheck);
         Assert.Contains("Redwood", TextOf("TitleText"));
+
+        // The new game is not left paused.
+        Play("wait 250", "1", "p");
+        Assert.False(Player.isActive);
     }
 
     [Fact]
