@@ -1923,12 +1923,11 @@ public class Enemy : MonoBehaviour
                 size[0] = transform.localScale.x;
                 size[1] = transform.localScale.y;
                 size[2] = transform.localScale.z;
-                // This type uses a range of 0.5 to 10 and adds the same positive step as the other
-                // types.
+                // This type uses a range of 0.5 to 10 and takes the step away, so it shrinks.
                 if (size[0] <= 10f && size[0] >= 0.5f)
                 {
-                    transform.localScale += new Vector3(0.005f, 0.005f, 0.005f);
-                    explosionScale.transform.localScale += new Vector3(0.005f, 0.005f, 0.005f);
+                    transform.localScale -= new Vector3(0.005f, 0.005f, 0.005f);
+                    explosionScale.transform.localScale -= new Vector3(0.005f, 0.005f, 0.005f);
                 }
             }
         }

@@ -37,19 +37,22 @@ public class WorldTests : HostTest
         var health = new Dictionary<string, int> { ["GrowingEnemyCapsule(Clone)"] = 19, ["GrowingEnemyCylinder(Clone)"] = 24, ["ShrinkingEnemySphere(Clone)"] = 44, ["TransparentEnemySphere(Clone)"] = 34 };
         var points = new Dictionary<string, int> { ["GrowingEnemyCapsule(Clone)"] = 16, ["GrowingEnemyCylinder(Clone)"] = 21, ["ShrinkingEnemySphere(Clone)"] = 24, ["TransparentEnemySphere(Clone)"] = 26 };
         Assert.All(Enemies, e => Assert.Equal(health[e.name], e.maxHealth));
-        Assert.All(Enemies, e => Assert.Equal(e.name != "TransparentEnemySphere(Clone)", e.transform.localScale.x > 1));
+        Assert.All(Enemies, e => Assert.Equal(e.name.StartsWith("Growing"), e.transform.localScale.x > 1));
         Enemy first = Enemies[0];
         float distance = Vector3.Distance(first.transform.position, Player.transform.position);
         Play("wait 30");
         Assert.True(Vector3.Distance(first.transform.position, Player.transform.position) < distance);
 
         var dead = new HashSet<Enemy>();
+        var spawned = new HashSet<Enemy>();
         Play("aim Level01Spawner02");
         for (int i = 0; i < 150; i++)
         {
             Play("hold mouse0 1", "wait 1");
             dead.UnionWith(Enemies.Where(e => e.isDead));
+            spawned.UnionWith(Enemies);
         }
+        Assert.Contains(spawned, e => e.name == "ShrinkingEnemySphere(Clone)" && e.transform.localScale.x < 1);
         Assert.NotEmpty(dead);
         Assert.All(dead, e => Assert.True(e.explosion.isPlaying));
         Assert.Equal(dead.Count, Player.level01Spawner02KillCount);
