@@ -55,6 +55,8 @@ public class GameHost
         switch (words[0].ToLowerInvariant())
         {
             case "quit":
+                // The engine draws frames after the last key too: one more runs before the end.
+                Wait(1);
                 return false;
             case "wait":
                 Wait(int.Parse(arg));

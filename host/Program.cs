@@ -12,12 +12,12 @@ public static class Program
         if (args.Length == 2 && args[0] == "--saves") Application.persistentDataPath = args[1];
         var host = new GameHost(Console.Out);
         host.Run("wait 1");
-        string line;
-        while ((line = Console.ReadLine()) != null)
+        bool running = true;
+        while (running)
         {
             try
             {
-                if (!host.Run(line)) break;
+                running = host.Run(Console.ReadLine() ?? "quit");
             }
             catch (ArgumentException e)
             {

@@ -170,7 +170,7 @@ public class MenuTests : HostTest
         Player.points = 500;
         Leveling.currentLevelPoints = Leveling.maxLevelPoints = 2;
         Player.levelCheck = 2.11f;
-        Play("p", "3", "1", "shift+1", "1", "p");
+        Play("p", "3", "1", "shift+1", "1", "quit");
         Player.points = 0;
 
         host = new GameHost(output);
