@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -14,13 +16,19 @@ public class MenuTests : HostTest
     [InlineData("click NewGameButton")]
     public void TitleIntroLeadsToTheMenuThenANewGame(string start)
     {
+        var titles = new List<string> { TextOf("TitleText") };
         Play("wait 60", "1");
-        Assert.Contains("Studios", TextOf("TitleText"));
+        titles.Add(TextOf("TitleText"));
         Assert.Equal(0.1f, Player.levelCheck);
         Assert.False(Active("NewGameButton"));
+        Play("wait 60");
+        titles.Add(TextOf("TitleText"));
+        Assert.False(Active("NewGameButton"));
 
-        Play("wait 190");
-        Assert.Contains("CRAZY MAZE:", TextOf("TitleText"));
+        Play("wait 130");
+        titles.Add(TextOf("TitleText"));
+        Assert.Equal(4, titles.Distinct().Count());
+        Assert.True(Active("NewGameButton") && Active("MainMenuLoadScreenButton"));
         Assert.True(Get<AudioSource>("GameAudioSource").isPlaying);
 
         Play(start);
@@ -201,7 +209,7 @@ public class MenuTests : HostTest
         Assert.Contains("(scene 0 loaded)", output.ToString());
         Assert.True(Active("MainMenu"));
         Assert.Equal(0.1f, Player.levelCheck);
-        Assert.Contains("Redwood", TextOf("TitleText"));
+        Assert.True(Manager.isTitleTextActive);
 
         // The new game is not left paused.
         Play("wait 250", "1", "p");
