@@ -131,7 +131,7 @@ public static partial class Scenes
         Text("DifficultyText", hud);
         Text("ActivationText", hud);
         Text("Crosshair", hud, "+");
-        Text("MapText", hud, "Map: (1) zoom in (2) zoom out (9) back");
+        Text("MapText", hud, "Map: (1) zoom out (2) zoom in (9) back");
         Bar<HealthBar>("HealthBar", hud);
         Bar<ShieldBar>("ShieldBar", hud);
         Bar<ExperienceBar>("ExperienceBar", hud);
@@ -162,11 +162,11 @@ public static partial class Scenes
 
         Transform levelUp = Obj("LevelUpScreen", pause).transform;
         Text("LevelPointsText", levelUp);
-        Btn("Health", levelUp, "(Shift+1) Health");
+        Btn("Health", levelUp, "(Shift+1) Health", "HealthLevelUpButtonText");
         Text("MaxHealthText", levelUp);
-        Btn("Shield", levelUp, "(Shift+2) Shield");
+        Btn("Shield", levelUp, "(Shift+2) Shield", "ShieldLevelUpButtonText");
         Text("MaxShieldText", levelUp);
-        Btn("Damage", levelUp, "(Shift+3) Damage");
+        Btn("Damage", levelUp, "(Shift+3) Damage", "DamageLevelUpButtonText");
         Text("DamageText", levelUp);
         Btn("FireRate", levelUp, "(Shift+4) Fire Rate", "FireRateLevelUpButtonText");
         Text("FireRateLevelUpText", levelUp, "Fire Rate");
