@@ -9,33 +9,105 @@ using UnityEngine;
 /// </summary>
 public static class SaveSystem
 {
-    public static void SavePlayerData01(TriggerCheck player) => Save("player01.save", new SaveData(player));
-    public static void SavePlayerData02(TriggerCheck player) => Save("player02.save", new SaveData02(player));
-    public static void SavePlayerDataAuto(TriggerCheck player) => Save("playerAuto.save", new SaveDataAuto(player));
+    public static void SavePlayerData01(TriggerCheck player)
+    {
+        Save("player01.save", new SaveData(player));
+    }
 
-    public static SaveData LoadPlayerData01() => Load<SaveData>("player01.save");
-    public static SaveData02 LoadPlayerData02() => Load<SaveData02>("player02.save");
-    public static SaveDataAuto LoadPlayerDataAuto() => Load<SaveDataAuto>("playerAuto.save");
+    public static void SavePlayerData02(TriggerCheck player)
+    {
+        Save("player02.save", new SaveData02(player));
+    }
 
-    public static void SaveExperience(LevelingSystem levelingSystem) => Save("experience01.save", new SaveExperience(levelingSystem));
-    public static void SaveExperienceData02(LevelingSystem levelingSystem) => Save("experience02.save", new SaveExperience02(levelingSystem));
-    public static void SaveExperienceDataAuto(LevelingSystem levelingSystem) => Save("experienceAuto.save", new SaveExperienceAuto(levelingSystem));
+    public static void SavePlayerDataAuto(TriggerCheck player)
+    {
+        Save("playerAuto.save", new SaveDataAuto(player));
+    }
 
-    public static SaveExperience LoadExperience() => Load<SaveExperience>("experience01.save");
-    public static SaveExperience02 LoadExperienceData02() => Load<SaveExperience02>("experience02.save");
-    public static SaveExperienceAuto LoadExperienceDataAuto() => Load<SaveExperienceAuto>("experienceAuto.save");
+    public static SaveData LoadPlayerData01()
+    {
+        return Load<SaveData>("player01.save");
+    }
 
-    public static void SaveFireRate(Gun gun) => Save("fireRate01.save", new SaveFireRate(gun));
-    public static void SaveFireRateData02(Gun gun) => Save("fireRate02.save", new SaveFireRate02(gun));
-    public static void SaveFireRateDataAuto(Gun gun) => Save("fireRateAuto.save", new SaveFireRateAuto(gun));
+    public static SaveData02 LoadPlayerData02()
+    {
+        return Load<SaveData02>("player02.save");
+    }
 
-    public static SaveFireRate LoadFireRate() => Load<SaveFireRate>("fireRate01.save");
-    public static SaveFireRate02 LoadFireRateData02() => Load<SaveFireRate02>("fireRate02.save");
-    public static SaveFireRateAuto LoadFireRateDataAuto() => Load<SaveFireRateAuto>("fireRateAuto.save");
+    public static SaveDataAuto LoadPlayerDataAuto()
+    {
+        return Load<SaveDataAuto>("playerAuto.save");
+    }
 
-    public static void SaveDataCheck(TriggerCheck player) => Save("saveDataCheck.save", new SaveDataCheck(player));
+    public static void SaveExperience(LevelingSystem levelingSystem)
+    {
+        Save("experience01.save", new SaveExperience(levelingSystem));
+    }
 
-    public static SaveDataCheck LoadSaveDataCheck() => Load<SaveDataCheck>("saveDataCheck.save") ?? new SaveDataCheck();
+    public static void SaveExperienceData02(LevelingSystem levelingSystem)
+    {
+        Save("experience02.save", new SaveExperience02(levelingSystem));
+    }
+
+    public static void SaveExperienceDataAuto(LevelingSystem levelingSystem)
+    {
+        Save("experienceAuto.save", new SaveExperienceAuto(levelingSystem));
+    }
+
+    public static SaveExperience LoadExperience()
+    {
+        return Load<SaveExperience>("experience01.save");
+    }
+
+    public static SaveExperience02 LoadExperienceData02()
+    {
+        return Load<SaveExperience02>("experience02.save");
+    }
+
+    public static SaveExperienceAuto LoadExperienceDataAuto()
+    {
+        return Load<SaveExperienceAuto>("experienceAuto.save");
+    }
+
+    public static void SaveFireRate(Gun gun)
+    {
+        Save("fireRate01.save", new SaveFireRate(gun));
+    }
+
+    public static void SaveFireRateData02(Gun gun)
+    {
+        Save("fireRate02.save", new SaveFireRate02(gun));
+    }
+
+    public static void SaveFireRateDataAuto(Gun gun)
+    {
+        Save("fireRateAuto.save", new SaveFireRateAuto(gun));
+    }
+
+    public static SaveFireRate LoadFireRate()
+    {
+        return Load<SaveFireRate>("fireRate01.save");
+    }
+
+    public static SaveFireRate02 LoadFireRateData02()
+    {
+        return Load<SaveFireRate02>("fireRate02.save");
+    }
+
+    public static SaveFireRateAuto LoadFireRateDataAuto()
+    {
+        return Load<SaveFireRateAuto>("fireRateAuto.save");
+    }
+
+    public static void SaveDataCheck(TriggerCheck player)
+    {
+        Save("saveDataCheck.save", new SaveDataCheck(player));
+    }
+
+    public static SaveDataCheck LoadSaveDataCheck()
+    {
+        return Load<SaveDataCheck>("saveDataCheck.save") ?? new SaveDataCheck();
+    }
 
     static void Save(string fileName, object data)
     {
