@@ -51,7 +51,7 @@ public class PlayerTests : HostTest
     }
 
     [Fact]
-    public void CheatKeysRefillRaiseDifficultyAndSpendNoPointsThePlayerLacks()
+    public void CheatKeysRefillRaiseDifficultyAndSpendOnlyPointsThePlayerHas()
     {
         StartGame();
         Play("walk MovingSpikes", "shift+x", "shift+z");
@@ -59,6 +59,18 @@ public class PlayerTests : HostTest
         Play("l", "m");
         Assert.Equal((100, 100), (Player.currentHealth, Player.currentShield));
         Assert.Equal("Difficulty: 2", TextOf("DifficultyText"));
+
+        // At difficulty 3000 a wave that L kills pays millions.
+        for (int i = 2; i < 3000; i++) Play("m");
+        Play("walk LevelCheck1.13", "walk Level01Spawner01Spot", "wait 120", "l", "walk LevelCheck1.12", "walk KillEnemies");
+        int points = Player.points;
+        Assert.True(points > 3000000, points.ToString());
+        Play("walk MovingSpikes");
+        int shield = Player.currentShield;
+        Play("shift+x");
+        Assert.Equal((points - 5000, shield + 100), (Player.points, Player.currentShield));
+        Play("shift+z");
+        Assert.Equal(points - 505000, Player.points);
     }
 
     [Fact]
