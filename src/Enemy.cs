@@ -1874,8 +1874,8 @@ public class Enemy : MonoBehaviour
         if(currentHealth > 0)
         {
             enemyRB.constraints = RigidbodyConstraints.FreezePositionY;
-            enemyRB.constraints = RigidbodyConstraints.FreezeRotationX;
-            enemyRB.constraints = RigidbodyConstraints.FreezeRotationZ;
+            enemyRB.constraints |= RigidbodyConstraints.FreezeRotationX;
+            enemyRB.constraints |= RigidbodyConstraints.FreezeRotationZ;
         }
 
         if(currentHealth <= 0)
@@ -1998,18 +1998,21 @@ public class Enemy : MonoBehaviour
             if(triggerCheck.levelCheck == 1.3101f){triggerCheck.level01Spawner10KillCount++;}
             if(triggerCheck.levelCheck == 1.315f){triggerCheck.level01Spawner11KillCount++;}
             if(triggerCheck.levelCheck == 1.311f){triggerCheck.level01Spawner12KillCount++;}
+            if(triggerCheck.levelCheck == 1.3111f){triggerCheck.level01Spawner12KillCount++;}
             if(triggerCheck.levelCheck == 1.312f){triggerCheck.level01Spawner13KillCount++;}
             if(triggerCheck.levelCheck == 1.313f){triggerCheck.level01Spawner14KillCount++;}
             if(triggerCheck.levelCheck == 1.42f){triggerCheck.level01Spawner22KillCount++;}
             if(triggerCheck.levelCheck == 1.49f){triggerCheck.level01Spawner23KillCount++;}
             if(triggerCheck.levelCheck == 1.4101f){triggerCheck.level01Spawner24KillCount++;}
             if(triggerCheck.levelCheck == 1.411f){triggerCheck.level01Spawner25KillCount++;}
+            if(triggerCheck.levelCheck == 1.4111f){triggerCheck.level01Spawner25KillCount++;}
             if(triggerCheck.levelCheck == 1.412f){triggerCheck.level01Spawner26KillCount++;}
             if(triggerCheck.levelCheck == 1.413f){triggerCheck.level01Spawner27KillCount++;}
             if(triggerCheck.levelCheck == 1.414f){triggerCheck.level01Spawner28KillCount++;}
             if(triggerCheck.levelCheck == 1.43f){triggerCheck.level01Spawner29KillCount++;}
             if(triggerCheck.levelCheck == 1.44f){triggerCheck.level01Spawner30KillCount++;}
             if(triggerCheck.levelCheck == 1.45f){triggerCheck.level01Spawner31KillCount++;}
+            if(triggerCheck.levelCheck == 1.451f){triggerCheck.level01Spawner31KillCount++;}
             if(triggerCheck.levelCheck == 1.47f){triggerCheck.level01Spawner32KillCount++;}
             if(triggerCheck.levelCheck == 1.419f){triggerCheck.level01Spawner33KillCount++;}
             if(triggerCheck.levelCheck == 1.416f){triggerCheck.level01Spawner34KillCount++;}
@@ -2147,6 +2150,7 @@ public class Enemy : MonoBehaviour
             if(triggerCheck.levelCheck == 3.225f){triggerCheck.level03Spawner44KillCount++;}
             if(triggerCheck.levelCheck == 3.226f){triggerCheck.level03Spawner46KillCount++;}
             if(triggerCheck.levelCheck == 3.227f){triggerCheck.level03Spawner47KillCount++;}
+            if(triggerCheck.levelCheck == 3.229f){triggerCheck.level03Spawner48KillCount++;}
             if(triggerCheck.levelCheck == 3.228f){triggerCheck.level03Spawner49KillCount++;}
             if(triggerCheck.levelCheck == 3.2301f){triggerCheck.level03Spawner50KillCount++;}
             if(triggerCheck.levelCheck == 3.231f){triggerCheck.level03Spawner51KillCount++;}
@@ -2159,6 +2163,7 @@ public class Enemy : MonoBehaviour
             if(triggerCheck.levelCheck == 3.238f){triggerCheck.level03Spawner57KillCount++;}
             if(triggerCheck.levelCheck == 3.239f){triggerCheck.level03Spawner59KillCount++;}
             if(triggerCheck.levelCheck == 3.2401f){triggerCheck.level03Spawner60KillCount++;}
+            if(triggerCheck.levelCheck == 3.241f){triggerCheck.level03Spawner61KillCount++;}
             if(triggerCheck.levelCheck == 3.242f){triggerCheck.level03Spawner62KillCount++;}
             if(triggerCheck.levelCheck == 3.243f){triggerCheck.level03Spawner63KillCount++;}
             if(triggerCheck.levelCheck == 3.244f){triggerCheck.level03Spawner64KillCount++;}

@@ -26,6 +26,13 @@ public class WorldTests : HostTest
         Play("l", "wait 30");
         Assert.Equal(30, Player.level01Spawner01KillCount);
         Assert.Empty(Enemies);
+
+        // A kill is counted for the spawner of the section the player is in.
+        Play("walk LevelCheck1.14", "walk Level01Spawner02Spot", "wait 30");
+        int wave = Enemies.Length;
+        Player.levelCheck = 3.229f;
+        Play("l");
+        Assert.Equal(wave, Player.level03Spawner48KillCount);
     }
 
     [Fact]
@@ -83,6 +90,7 @@ public class WorldTests : HostTest
         Play("m", "p", "4", "shift+1", "wait 2");
         Assert.Equal(15 + 3 * 2, Get<Turret>("Level01Area01CannonTurret02").maxHealth);
         Assert.Equal((20 + 5) * 3 * 2, Get<Turret>("Level01Area03MachineGunTurret04").maxHealth);
+
     }
 
     [Fact]
