@@ -306,43 +306,30 @@ public class GameManager : MonoBehaviour
      mainMenuLoadScreenBackButton.onClick.AddListener(MainMenuLoadScreenBackButton);
      resetSkillsButton.onClick.AddListener(ResetSkillsButton);
 
-     // Listeners are attached once, using the values present at Start. A replay button whose
-     // threshold is reached later in the session gets no click handler. Only the Shift+number keys
-     // in Update and the per-frame enabled flags react to progress made after Start.
-     if(triggerCheck.maxLevelCheck >= 1.21f)
-     {
-        level01ReplayButton.onClick.AddListener(ReplayLevel01);
-     }
+     // Replay listeners are attached once at Start. Each one checks its threshold when clicked, so
+     // a level unlocked later in the session is handled as well, alongside the Shift+number keys
+     // in Update and the per-frame enabled flags.
+     level01ReplayButton.onClick.AddListener(() => { if(triggerCheck.maxLevelCheck >= 1.21f) ReplayLevel01(); });
 
-     if(triggerCheck.maxLevelCheck >= 2.11f)
-     {
-        level02ReplayButton.onClick.AddListener(ReplayLevel02);
-     }
+     level02ReplayButton.onClick.AddListener(() => { if(triggerCheck.maxLevelCheck >= 2.11f) ReplayLevel02(); });
 
-     if(triggerCheck.maxLevelCheck >= 3.11f)
-     {
-        level03ReplayButton.onClick.AddListener(ReplayLevel03);
-     }
+     level03ReplayButton.onClick.AddListener(() => { if(triggerCheck.maxLevelCheck >= 3.11f) ReplayLevel03(); });
 
-     // The same applies here: if the player has no points at Start, the skill buttons are never
-     // wired, even after points are earned. Each LevelUp method checks the point count again, so
-     // wiring them always would not allow spending below zero.
-     if(levelingSystem.currentLevelPoints >= 1)
-     {
-        healthLevelUpButton.onClick.AddListener(LevelUpHealth);
-        shieldLevelUpButton.onClick.AddListener(LevelUpShield);
-        damageLevelUpButton.onClick.AddListener(LevelUpDamage);
-     }
+     // The skill buttons are always wired, so points earned after Start can be spent. Each LevelUp
+     // method checks the point count again, so this does not allow spending below zero.
+     healthLevelUpButton.onClick.AddListener(LevelUpHealth);
+     shieldLevelUpButton.onClick.AddListener(LevelUpShield);
+     damageLevelUpButton.onClick.AddListener(LevelUpDamage);
      
 
      // Fire rate and potion buttons are wired only while below their caps at Start.
      // LevelUpFireRate and LevelUpMaxPotions repeat the cap check on every call.
-     if(gun.fireRate <= 100 && levelingSystem.currentLevelPoints >= 1)
+     if(gun.fireRate <= 100)
      {
         fireRateLevelUpButton.onClick.AddListener(LevelUpFireRate);
      }
 
-     if(triggerCheck.maxPotions <= 10 && levelingSystem.currentLevelPoints >= 1)
+     if(triggerCheck.maxPotions <= 10)
      {
         maxPotionsLevelUpButton.onClick.AddListener(LevelUpMaxPotions);
      }
@@ -986,7 +973,7 @@ public class GameManager : MonoBehaviour
    }
 
    /// <summary>
-   /// Opening clears isSavingGame01 and closing clears isSavingGame02. Any pending confirmation is
+   /// Opening clears isSavingGame01 and closing clears both slot flags. Any pending confirmation is
    /// dismissed either way.
    /// </summary>
    public void SaveScreenButton()
@@ -1006,6 +993,7 @@ public class GameManager : MonoBehaviour
         saveScreen.SetActive(false);
         isSaveScreenActive = false;
 
+        isSavingGame01 = false;
         isSavingGame02 = false;
 
         isWarningScreenActive = false;
@@ -1375,9 +1363,8 @@ public class GameManager : MonoBehaviour
    }
 
    /// <summary>
-   /// Below 10 the difficulty goes up by one and play resumes. The second check runs afterwards on
-   /// the updated value, so going from 9 to 10 also resets progress and reloads scene 0 in the same
-   /// call.
+   /// Below 10 the difficulty goes up by one and play resumes. At 10 progress is reset and scene 0
+   /// is reloaded.
    /// </summary>
    public void NextDifficulty()
    {
@@ -1391,7 +1378,7 @@ public class GameManager : MonoBehaviour
 
       }
 
-      if (triggerCheck.difficultyCheck == 10 )
+      else if (triggerCheck.difficultyCheck == 10 )
       {
        triggerCheck.maxLevelCheck = 0.1f;
        triggerCheck.levelCheck = 0.1f;

@@ -149,7 +149,10 @@ public class LevelTests : HostTest
         Assert.Equal((2, true), (Player.difficultyCheck, Player.isActive));
         Assert.False(Active("EndGameScreen"));
 
-        for (int i = 0; i < 8; i++) Play("m");
+        for (int i = 0; i < 7; i++) Play("m");
+        ReachTheEnd();
+        Play("click NextDifficultyButton");
+        Assert.Equal((10, true), (Player.difficultyCheck, Player.isActive));
         ReachTheEnd();
         Assert.Equal(("Congratulations!!!!", "Main Menu"), (TextOf("EndGameText"), TextOf("EndGameButtonText")));
         Play("1");
@@ -161,6 +164,9 @@ public class LevelTests : HostTest
     public void ReplayLoadsALevelOnceItIsUnlocked()
     {
         StartGame();
+        Play("walk Level01Teleporter_Area02", "p", "4", "click Level01");
+        Assert.Equal((1.11f, true), (Player.levelCheck, Player.isActive));
+        output.GetStringBuilder().Clear();
         Play("walk Level01Teleporter_Area02", "p", "4", "shift+2");
         Assert.True(Active("ReplayLevelsScreen"));
         Assert.False(Loaded(1));

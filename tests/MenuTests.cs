@@ -134,6 +134,8 @@ public class MenuTests : HostTest
         Play("shift+4", "shift+5");
         Assert.Equal(2, Leveling.currentLevelPoints);
         Assert.Equal((100f, 10), (Get<Gun>("FirstPersonCharacter").fireRate, Player.maxPotions));
+        Play("click Shield");
+        Assert.Equal((120, 1), (Player.maxShield, Leveling.currentLevelPoints));
 
         Play("shift+8");
         Assert.Equal(110, Player.maxHealth);
@@ -169,6 +171,12 @@ public class MenuTests : HostTest
         Assert.Equal(77, SaveSystem.LoadPlayerData02().points);
         Assert.NotNull(SaveSystem.LoadExperienceData02());
         Assert.NotNull(SaveSystem.LoadFireRateData02());
+
+        // A slot-one question left by closing the screen is not confirmed with a later slot-two save.
+        Play("click SaveScreenButton", "1", "shift+1", "click SaveScreenButton", "1", "shift+2");
+        Player.points = 78;
+        Play("1");
+        Assert.Equal((77, 78), (SaveSystem.LoadPlayerData01().points, SaveSystem.LoadPlayerData02().points));
     }
 
     [Fact]
@@ -187,7 +195,6 @@ public class MenuTests : HostTest
         Assert.Equal((500, 2.11f), (Player.points, Player.levelCheck));
         Assert.False(Active("MainMenu"));
 
-        // This scene's manager started with points to spend, so its skill buttons are wired.
         Play("p", "2", "click Health");
         Assert.Equal(110, Player.maxHealth);
         Player.points = 1;
