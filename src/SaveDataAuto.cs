@@ -924,6 +924,7 @@ public class SaveDataAuto
         level02Spawner81KillCount = data.level02Spawner81KillCount;
         level02Spawner82KillCount = data.level02Spawner82KillCount;
         level02Spawner83KillCount = data.level02Spawner83KillCount;
+        level02Spawner84KillCount = data.level02Spawner84KillCount;
 
         level03Spawner01KillCount = data.level03Spawner01KillCount;
         level03Spawner02KillCount = data.level03Spawner02KillCount;

@@ -266,6 +266,7 @@ public partial class TriggerCheck : MonoBehaviour
         level02Spawner81KillCount = data.level02Spawner81KillCount;
         level02Spawner82KillCount = data.level02Spawner82KillCount;
         level02Spawner83KillCount = data.level02Spawner83KillCount;
+        level02Spawner84KillCount = data.level02Spawner84KillCount;
 
         //Level 3 - Enemy Kill Count (187 Spawners)
         level03Spawner01KillCount = data.level03Spawner01KillCount;

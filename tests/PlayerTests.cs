@@ -11,12 +11,16 @@ public class PlayerTests : HostTest
     public void AutoSaveIsReloadedAfterGameOver()
     {
         StartGame();
-        Play("walk LevelCheck1.12", "walk MovingSpikes", "walk AutoSave", "walk Potion(Clone)", "walk SpikesPit");
+        Player.level02Spawner84KillCount = 7;
+        Play("walk LevelCheck1.12", "walk MovingSpikes", "walk AutoSave");
+        Player.level02Spawner84KillCount = 0;
+        Play("walk Potion(Clone)", "walk SpikesPit");
         Assert.True(Active("GameOverScreen"));
         Play("1", "wait 1");
         Assert.False(Active("GameOverScreen"));
         Assert.Equal((90, 0, true), (Player.currentHealth, Player.potionCheck, Player.isActive));
         Assert.Equal(GameObject.Find("AutoSave").transform.position, Player.transform.position);
+        Assert.Equal(7, Player.level02Spawner84KillCount);
     }
 
     [Fact]
