@@ -723,6 +723,8 @@ public partial class TriggerCheck : MonoBehaviour {
             isLevel01Area03CannonTurret03Dead = false;
             isLevel01Area03CannonTurret04Dead = false;
             isLevel01Area03CannonTurret05Dead = false;
+            isLevel01Area03CannonTurret06Dead = false;
+            isLevel01Area03CannonTurret07Dead = false;
 
             isLevel01Area03MachineGunTurret01Dead = false;
             isLevel01Area03MachineGunTurret02Dead = false;
@@ -843,7 +845,7 @@ public partial class TriggerCheck : MonoBehaviour {
             isLevel03Area03CannonTurret03Dead = false;
             isLevel03Area03CannonTurret04Dead = false;
             isLevel03Area03CannonTurret05Dead = false;
-            isLevel03Area02CannonTurret06Dead = false;
+            isLevel03Area03CannonTurret06Dead = false;
             isLevel03Area03CannonTurret07Dead = false;
             isLevel03Area03CannonTurret08Dead = false;
             isLevel03Area03CannonTurret09Dead = false;

@@ -91,6 +91,11 @@ public class WorldTests : HostTest
         Assert.Equal(15 + 3 * 2, Get<Turret>("Level01Area01CannonTurret02").maxHealth);
         Assert.Equal((20 + 5) * 3 * 2, Get<Turret>("Level01Area03MachineGunTurret04").maxHealth);
 
+        // A checkpoint brings every turret of the levels back.
+        Player.isLevel03Area03CannonTurret06Dead = true;
+        Player.levelCheck = 3.31f;
+        Play("wait 1");
+        Assert.False(Player.isLevel03Area03CannonTurret06Dead);
     }
 
     [Fact]
