@@ -104,7 +104,7 @@ public partial class Turret : MonoBehaviour
                         {
                             recoilCooldown = recoilCooldown - Time.deltaTime;
 
-                            if (recoilCooldown <= 1)
+                            if (recoilCooldown <= 0)
                             {
                                 accuracy = 0;
                             }
