@@ -36,14 +36,13 @@ public class EnemyGun : MonoBehaviour
             Shoot();
             gunshot.PlayOneShot(singleShot);
             cooldownSpeed = 0f;
-            // Just after a shot recoilCooldown is 1 and falls below it on the next quiet frame, so
-            // accuracy is reset between shots.
+            // Accuracy is reset only after a second passes without a shot, so steady fire spreads.
             recoilCooldown = 1f;
         }
         else 
         {
             recoilCooldown -= Time.deltaTime;
-            if (recoilCooldown <= 1)
+            if (recoilCooldown <= 0)
             {
                 accuracy = 0f;
             }
