@@ -471,16 +471,22 @@ public partial class TriggerCheck : MonoBehaviour
         //Cannon Turrets And Machine Gun Turrets
         isLevel01Area01CannonTurret01Dead = data.isLevel01Area01CannonTurret01Dead;
         isLevel01Area01CannonTurret02Dead = data.isLevel01Area01CannonTurret02Dead;
+        isLevel01Area01CannonTurret03Dead = data.isLevel01Area01CannonTurret03Dead;
+        isLevel01Area01CannonTurret04Dead = data.isLevel01Area01CannonTurret04Dead;
+        isLevel01Area01CannonTurret05Dead = data.isLevel01Area01CannonTurret05Dead;
 
         isLevel01Area02CannonTurret01Dead = data.isLevel01Area02CannonTurret01Dead;
         isLevel01Area02CannonTurret02Dead = data.isLevel01Area02CannonTurret02Dead;
         isLevel01Area02CannonTurret03Dead = data.isLevel01Area02CannonTurret03Dead;
+        isLevel01Area02CannonTurret04Dead = data.isLevel01Area02CannonTurret04Dead;
 
         isLevel01Area03CannonTurret01Dead = data.isLevel01Area03CannonTurret01Dead;
         isLevel01Area03CannonTurret02Dead = data.isLevel01Area03CannonTurret02Dead;
         isLevel01Area03CannonTurret03Dead = data.isLevel01Area03CannonTurret03Dead;
         isLevel01Area03CannonTurret04Dead = data.isLevel01Area03CannonTurret04Dead;
         isLevel01Area03CannonTurret05Dead = data.isLevel01Area03CannonTurret05Dead;
+        isLevel01Area03CannonTurret06Dead = data.isLevel01Area03CannonTurret06Dead;
+        isLevel01Area03CannonTurret07Dead = data.isLevel01Area03CannonTurret07Dead;
         isLevel01Area03MachineGunTurret01Dead = data.isLevel01Area03MachineGunTurret01Dead;
         isLevel01Area03MachineGunTurret02Dead = data.isLevel01Area03MachineGunTurret02Dead;
         isLevel01Area03MachineGunTurret03Dead = data.isLevel01Area03MachineGunTurret03Dead;

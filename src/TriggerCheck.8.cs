@@ -465,18 +465,24 @@ public partial class TriggerCheck : MonoBehaviour
         //Statistic - Enemy Turret Kills
             //Level 1
         isLevel01Area01CannonTurret01Dead = data.isLevel01Area01CannonTurret01Dead;
-        // Level 1 turrets by area: area 01 has cannons 01 to 02, area 02 has cannons 01 to 03,
-        // area 03 has cannons 01 to 05 and machine guns 01 to 04, and area 04 has cannons 01 to 07
-        // and machine guns 01 to 05. That makes 26 flags.
+        // Level 1 turrets by area: area 01 has cannons 01 to 05, area 02 has cannons 01 to 04,
+        // area 03 has cannons 01 to 07 and machine guns 01 to 04, and area 04 has cannons 01 to 07
+        // and machine guns 01 to 05. That makes 32 flags.
         isLevel01Area01CannonTurret02Dead = data.isLevel01Area01CannonTurret02Dead;
+        isLevel01Area01CannonTurret03Dead = data.isLevel01Area01CannonTurret03Dead;
+        isLevel01Area01CannonTurret04Dead = data.isLevel01Area01CannonTurret04Dead;
+        isLevel01Area01CannonTurret05Dead = data.isLevel01Area01CannonTurret05Dead;
         isLevel01Area02CannonTurret01Dead = data.isLevel01Area02CannonTurret01Dead;
         isLevel01Area02CannonTurret02Dead = data.isLevel01Area02CannonTurret02Dead;
         isLevel01Area02CannonTurret03Dead = data.isLevel01Area02CannonTurret03Dead;
+        isLevel01Area02CannonTurret04Dead = data.isLevel01Area02CannonTurret04Dead;
         isLevel01Area03CannonTurret01Dead = data.isLevel01Area03CannonTurret01Dead;
         isLevel01Area03CannonTurret02Dead = data.isLevel01Area03CannonTurret02Dead;
         isLevel01Area03CannonTurret03Dead = data.isLevel01Area03CannonTurret03Dead;
         isLevel01Area03CannonTurret04Dead = data.isLevel01Area03CannonTurret04Dead;
         isLevel01Area03CannonTurret05Dead = data.isLevel01Area03CannonTurret05Dead;
+        isLevel01Area03CannonTurret06Dead = data.isLevel01Area03CannonTurret06Dead;
+        isLevel01Area03CannonTurret07Dead = data.isLevel01Area03CannonTurret07Dead;
         isLevel01Area03MachineGunTurret01Dead = data.isLevel01Area03MachineGunTurret01Dead;
         isLevel01Area03MachineGunTurret02Dead = data.isLevel01Area03MachineGunTurret02Dead;
         isLevel01Area03MachineGunTurret03Dead = data.isLevel01Area03MachineGunTurret03Dead;
