@@ -190,8 +190,7 @@ namespace UnityEngine
             bool found = false;
             foreach (Collider c in Colliders(layerMask))
             {
-                float? t = Enter(c, origin, dir);
-                if (t is float d && d <= best)
+                if (Enter(c, origin, dir) is float d && d <= best)
                 {
                     best = d;
                     found = true;
