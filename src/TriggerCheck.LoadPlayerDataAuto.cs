@@ -181,9 +181,9 @@ public partial class TriggerCheck : MonoBehaviour
         level01Spawner35KillCount = data.level01Spawner35KillCount;
         level01Spawner36KillCount = data.level01Spawner36KillCount;
 
-        //Level 2 - Enemy Kill Count (83 Spawners)
+        //Level 2 - Enemy Kill Count (84 Spawners)
         level02Spawner01KillCount = data.level02Spawner01KillCount;
-        // Level 2 covers spawners 01 to 83.
+        // Level 2 covers spawners 01 to 84.
         level02Spawner02KillCount = data.level02Spawner02KillCount;
         level02Spawner03KillCount = data.level02Spawner03KillCount;
         level02Spawner04KillCount = data.level02Spawner04KillCount;
@@ -270,8 +270,8 @@ public partial class TriggerCheck : MonoBehaviour
 
         //Level 3 - Enemy Kill Count (187 Spawners)
         level03Spawner01KillCount = data.level03Spawner01KillCount;
-        // Level 3 covers spawners 01 to 187, which gives 306 spawner counts over the three levels
-        // (36 + 83 + 187).
+        // Level 3 covers spawners 01 to 187, which gives 307 spawner counts over the three levels
+        // (36 + 84 + 187).
         level03Spawner02KillCount = data.level03Spawner02KillCount;
         level03Spawner03KillCount = data.level03Spawner03KillCount;
         level03Spawner04KillCount = data.level03Spawner04KillCount;
