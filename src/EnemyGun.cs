@@ -62,7 +62,7 @@ public class EnemyGun : MonoBehaviour
         // only the sound.
         if (Physics.Raycast(transform.position, spreadRotation * Vector3.forward, out hit, Mathf.Infinity))
         {
-            GameObject shotBullet = Instantiate(bullet, (shootPoint.transform.position), spreadRotation) as GameObject;
+            GameObject shotBullet = Instantiate(bullet, shootPoint.transform.position, spreadRotation);
             shotBullet.GetComponent<EnemyBullet>().hitPoint = hit.point;
         }
         

@@ -78,8 +78,7 @@ public class Gun : MonoBehaviour
         if (Physics.Raycast(transform.position, bulletOriginRotation * Vector3.forward, out hit, Mathf.Infinity))
         {
             GameObject newBullet = Instantiate(bullet, shootPoint.transform.position, bulletOriginRotation);
-            var bulletScript = newBullet.GetComponent<Bullet>();
-            bulletScript.hitPoint = hit.point;
+            newBullet.GetComponent<Bullet>().hitPoint = hit.point;
         }
 
     }
