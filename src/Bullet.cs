@@ -8,13 +8,13 @@ public class Bullet : MonoBehaviour
     public float rotateSpeed;
 
     private Rigidbody rigidBody;
-    private Collider enemyCollider;
+    private Collider bulletCollider;
     private GameObject player;
 
     void Start()
     {
         rigidBody = GetComponent<Rigidbody>();
-        enemyCollider = GetComponent<Collider>();
+        bulletCollider = GetComponent<Collider>();
         player = GameObject.Find("FPSController");
 
     }
