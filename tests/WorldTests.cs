@@ -106,6 +106,15 @@ public class WorldTests : HostTest
         Play("wait 60");
         Assert.Equal(shots + 2, gunshot.oneShots.Count);
         Assert.Equal(100, Get<EnemyBullet>("EnemyBullet(Clone)").hitPoint.z, 1);
+
+        float widest = 0;
+        for (int i = 0; i < 180; i++)
+        {
+            Play("wait 1");
+            foreach (EnemyBullet shot in Object.FindObjectsOfType<EnemyBullet>())
+                widest = System.Math.Max(widest, Quaternion.Angle(Quaternion.identity, shot.transform.rotation));
+        }
+        Assert.True(widest > 1, "steady fire spreads its shots");
     }
 
     [Fact]
